@@ -9,7 +9,7 @@ namespace MELDADEX.RMS.Common
 	{
 		public static System.Globalization.CultureInfo Culture
 		{
-			get { return MELDADEX.APP.Common.ResAppText.Culture; }
+			get { return MELDADEX.APP.Resources.ResAppText.Culture; }
 		}
 
 		public static string Text(string key)

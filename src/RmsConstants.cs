@@ -19,10 +19,10 @@ namespace MELDADEX.RMS.Common
         public static string TableName => ResRmsData.Table(Table);
         
         /// <summary>
-        /// Same lookup as TableName but with the flag set. The two can return different text for
-        /// the same table.
+        /// Same lookup as TableName but with the reference index 1 ("CUSTOMER$1"). The two can
+        /// return different text for the same table.
         /// </summary>
-        public static string TableReference => ResRmsData.Table(Table, true);
+        public static string TableReference => ResRmsData.Table(Table, 1);
 
 
         // Columns

@@ -75,7 +75,7 @@ namespace MELDADEX.RMS.Common
         {
             get
             {
-                return MELDADEX.APP.Common.ResAppText.Culture;
+                return MELDADEX.APP.Resources.ResAppText.Culture;
             }
         }
 
