@@ -60,20 +60,20 @@ public static class arAdminSetup
 		if (name_builder == null) return false;
 		if (parser == null) return false;
 		if (parser.Empty) return false;
-		// Only one rule code is read per call, and it is matched against the two-character codes
-		// below.
+		// One rule code is read per call and matched against the two-character codes below; a
+		// known code then recurses for the rest.
 		switch (parser.Next())
 			{
 			case VIEW_RULE: //00
-				return name_builder.Add(_._VIEW_RULE);
+				return name_builder.Add(_._VIEW_RULE) | BuildName(name_builder, parser);
 
 			case SETUP_RULE: //10
 				// Names pass false, while Build passes true, so the name text and the rule text
 				// can differ for the same rule.
-				return name_builder.Add(_._SETUP_RULE(false));
+				return name_builder.Add(_._SETUP_RULE(false)) | BuildName(name_builder, parser);
 
 			case HOOK_RULE: //21
-				return name_builder.Add(_._HOOK_RULE(false));
+				return name_builder.Add(_._HOOK_RULE(false)) | BuildName(name_builder, parser);
 			}
 		return false;
 	}

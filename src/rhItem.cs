@@ -171,8 +171,8 @@ namespace MELDADEX.RMS.Common
             public static string SubDescription2 { get { return rhItem.FieldText(rhItem.SubDescription) + " 2"; } }
             public static string SubDescription3 { get { return rhItem.FieldText(rhItem.SubDescription) + " 3"; } }
             public static string ItemType { get { return rhItem.FieldText(rhItem.ItemType); } }
-            public static string Inactive { get { return rhItem.Inactive; } }
-            public static string Active { get { return rhItem.Active; } }
+            public static string Inactive { get { return rhItem.FieldText(rhItem.Inactive); } }
+            public static string Active { get { return rhItem.FieldText(rhItem.Active); } }
             public static string Price { get { return rhItem.FieldText(rhItem.Price); } }
             public static string Cost { get { return rhItem.FieldText(rhItem.Cost); } }
             public static string Profit { get { return rhItem.FieldText(rhItem.Profit); } }
@@ -194,7 +194,7 @@ namespace MELDADEX.RMS.Common
             /// Reference text of the message table, not a field entry of the item table.
             /// </summary>
             public static string Message { get { return rhItemMessage.TableReference; } }
-            public static string Supplier { get { return rhItem.SupplierID; } }
+            public static string Supplier { get { return rhSupplier.TableReference; } }
             /// <summary>
             /// Reference text of the item tax table.
             /// </summary>

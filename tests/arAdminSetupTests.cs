@@ -27,6 +27,7 @@ public class arAdminSetupTests
 		Assert.Null(arAdminSetup.GetName(null));
 		Assert.Equal("Setup", arAdminSetup.GetName("50.99"));
 		Assert.Equal("Setup View", arAdminSetup.GetName(atAdminSetup.View));
+		Assert.Equal("Setup View Modify Configuration Modify Number Series", arAdminSetup.GetName("50.00.10.21"));
 	}
 
 	[Fact]
