@@ -8,16 +8,16 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhCashier
     {
-        private const string ad = "CASHIER";
+        private const string TABLE_REF_KEY = "CASHIER";
         public const string Number = "Number";
         public const string Telephone = "Telephone";
         public const string EmailAddress = "EmailAddress";
         public const string SecurityLevel = "SecurityLevel";
         public const string Privileges = "Privileges";
 
-        public static string TableName { get { return ResRmsData.Table(ad); } }
-        public static string TableReference { get { return ResRmsData.Table(ad, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(ad, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

@@ -7,15 +7,15 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhCategory
     {
-        private const string aa = "CATEGORY";
+        private const string TABLE_REF_KEY = "CATEGORY";
 
         public const string Code = "Code";
         public const string Name = "Name";
         public const string DepartmentID = "DepartmentID";
 
-        public static string TableName { get { return ResRmsData.Table(aa); } }
-        public static string TableReference { get { return ResRmsData.Table(aa, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(aa, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

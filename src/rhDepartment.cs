@@ -8,14 +8,14 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhDepartment
     {
-        private const string ab = "DEPARTMENT";
+        private const string TABLE_REF_KEY = "DEPARTMENT";
 
         public const string Code = "Code";
         public const string Name = "Name";
 
-        public static string TableName { get { return ResRmsData.Table(ab); } }
-        public static string TableReference { get { return ResRmsData.Table(ab, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(ab, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

@@ -13,7 +13,7 @@ namespace MELDADEX.RMS.Common
         /// Table key used by every resource lookup in this class. Changing it moves all item labels
         /// to a different resource entry.
         /// </summary>
-        private const string af = "ITEM";
+        private const string TABLE_REF_KEY = "ITEM";
 
         /// <summary>
         /// Each constant is a resource field key. The string must match the resource entry name
@@ -137,22 +137,22 @@ namespace MELDADEX.RMS.Common
         /// <summary>
         /// Localized name of the item table.
         /// </summary>
-        public static string TableName { get { return ResRmsData.Table(af); } }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
         /// <summary>
         /// Table.Reference, passed as an int, selects the reference text under the same table key.
         /// Other classes use this text as a label too.
         /// </summary>
-        public static string TableReference { get { return ResRmsData.Table(af, (int)Table.Reference); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
         /// <summary>
         /// Label lookup for one item field key. Most Field properties go through here.
         /// </summary>
-        static string FieldText(string field) { return ResRmsData.Field(af, field); }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         /// <summary>
         /// Fetches the option list for a field. alt selects the alternate list, which Option.Value
         /// never asks for.
         /// </summary>
-        static string FieldOption(string field, bool alt) { return ResRmsData.FieldOption(af, field, alt); }
+        static string FieldOption(string field, bool alt) { return ResRmsData.FieldOption(TABLE_REF_KEY, field, alt); }
 
         /// <summary>
         /// Localized labels for the item columns. Each read runs the lookup again, and nothing is

@@ -7,7 +7,7 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhItemClass
     {
-        private const string ac = "ITEMCLASS";
+        private const string TABLE_REF_KEY = "ITEMCLASS";
         public const string ItemLookupCode = "ItemLookupCode";
         public const string Description = "Description";
         public const string ClassType = "ClassType";
@@ -18,14 +18,14 @@ namespace MELDADEX.RMS.Common
         public const string Title3 = "Title3";
         public const string UseComponentPrice = "UseComponentPrice";
 
-        public static string TableName { get { return ResRmsData.Table(ac); } }
-        public static string TableReference { get { return ResRmsData.Table(ac, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(ac, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         /// <summary>
         /// alt selects the alternate option list. Option.Value never passes true.
         /// </summary>
-        static string FieldOption(string field, bool alt) { return ResRmsData.FieldOption(ac, field, alt); }
+        static string FieldOption(string field, bool alt) { return ResRmsData.FieldOption(TABLE_REF_KEY, field, alt); }
 
         public static class Field
         {

@@ -7,7 +7,7 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhItemClassComponent
     {
-        private const string v = "ITEMCLASSCOMP";
+        private const string TABLE_REF_KEY = "ITEMCLASSCOMP";
         public const string ItemClassID = "ItemClassID";
         public const string ItemID = "ItemID";
         public const string Detail = "Detail";
@@ -17,9 +17,9 @@ namespace MELDADEX.RMS.Common
         public const string Quantity = "Quantity";
         public const string Price = "Price";
 
-        public static string TableName { get { return ResRmsData.Table(v); } }
-        public static string TableReference { get { return ResRmsData.Table(v, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(v, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

@@ -8,14 +8,14 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhItemMessage
     {
-        private const string y = "ITEMMSG";
+        private const string TABLE_REF_KEY = "ITEMMSG";
         public const string Title = "Title";
         public const string Message = "Message";
         public const string AgeLimit = "AgeLimit";
 
-        public static string TableName { get { return ResRmsData.Table(y); } }
-        public static string TableReference { get { return ResRmsData.Table(y, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(y, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

@@ -7,13 +7,13 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhItemTax
     {
-        private const string z = "ITEMTAX";
+        private const string TABLE_REF_KEY = "ITEMTAX";
         public const string Code = "Code";
         public const string Description = "Description";
 
-        public static string TableName { get { return ResRmsData.Table(z); } }
-        public static string TableReference { get { return ResRmsData.Table(z, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(z, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

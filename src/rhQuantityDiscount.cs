@@ -7,12 +7,12 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhQuantityDiscount
     {
-        private const string x = "QTYDISCOUNT";
+        private const string TABLE_REF_KEY = "QTYDISCOUNT";
         public const string Description = "Description";
 
-        public static string TableName { get { return ResRmsData.Table(x); } }
-        public static string TableReference { get { return ResRmsData.Table(x, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(x, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

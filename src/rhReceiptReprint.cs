@@ -13,7 +13,7 @@ namespace MELDADEX.RMS.Common
         /// Table key sent with every lookup in this class. All labels and option lists below depend
         /// on it.
         /// </summary>
-        private const string r = "RECEIPTREPRINT";
+        private const string TABLE_REF_KEY = "RECEIPTREPRINT";
 
         /// <summary>
         /// Field keys passed to ResAppText.Field. Each string must match a resource entry name
@@ -43,12 +43,12 @@ namespace MELDADEX.RMS.Common
 
         public static string TableName
         {
-            get { return ResAppText.Table(r); }
+            get { return ResAppText.Table(TABLE_REF_KEY); }
         }
 
         public static string TableReference
         {
-            get { return ResAppText.Table(r, (int)Table.Reference); }
+            get { return ResAppText.Table(TABLE_REF_KEY, (int)Table.Reference); }
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace MELDADEX.RMS.Common
         /// </summary>
         static string FieldText(string field)
         {
-            return ResAppText.Field(r, field);
+            return ResAppText.Field(TABLE_REF_KEY, field);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace MELDADEX.RMS.Common
         /// </summary>
         public static string OptionName(string field, bool alt)
         {
-            return ResAppText.FieldOption(r, field, alt);
+            return ResAppText.FieldOption(TABLE_REF_KEY, field, alt);
         }
 
         /// <summary>

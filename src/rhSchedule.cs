@@ -8,7 +8,7 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhSchedule
     {
-        private const string s = "SCHEDULE";
+        private const string TABLE_REF_KEY = "SCHEDULE";
 
         public const string HQID = "HQID";
         public const string Description = "Description";
@@ -18,18 +18,18 @@ namespace MELDADEX.RMS.Common
         public const string StartTime = "StartTime";
         public const string EndTime = "EndTime";
 
-        public static string TableName { get { return ResRmsData.Table(s); } }
-        public static string TableReference { get { return ResRmsData.Table(s, (int)Table.Reference); } }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
         /// <summary>
         /// Table.Nick, passed as an int, selects a further name form under the same table key.
         /// </summary>
-        public static string TableNick { get { return ResRmsData.Table(s, (int)Table.Nick); } }
+        public static string TableNick { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Nick); } }
 
-        private static string FieldText(string field) { return ResRmsData.Field(s, field); }
+        private static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
         /// <summary>
         /// Option lists exist only for Increment.
         /// </summary>
-        private static string FieldOption(string field, bool alt) { return ResRmsData.FieldOption(s, field, alt); }
+        private static string FieldOption(string field, bool alt) { return ResRmsData.FieldOption(TABLE_REF_KEY, field, alt); }
 
         public static class Field
         {

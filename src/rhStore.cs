@@ -7,12 +7,12 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhStore
     {
-        private const string t = "STORE";
+        private const string TABLE_REF_KEY = "STORE";
         public const string Region = "Region";
 
-        public static string TableName { get { return ResRmsData.Table(t); } }
-        public static string TableReference { get { return ResRmsData.Table(t, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(t, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

@@ -7,15 +7,15 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhSupplier
     {
-        private const string w = "SUPPLIER";
+        private const string TABLE_REF_KEY = "SUPPLIER";
         public const string Code = "Code";
         public const string Name = "Name";
         public const string Contact = "Contact";
         public const string CurrencyID = "CurrencyID";
 
-        public static string TableName { get { return ResRmsData.Table(w); } }
-        public static string TableReference { get { return ResRmsData.Table(w, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(w, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
 
         public static class Field
         {

@@ -7,10 +7,10 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhSupplierList
     {
-        private const string u = "SUPPLIERLIST";
+        private const string TABLE_REF_KEY = "SUPPLIERLIST";
 
-        public static string TableName { get { return ResRmsData.Table(u); } }
-        public static string TableReference { get { return ResRmsData.Table(u, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(u, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
     }
 }

@@ -7,10 +7,10 @@ namespace MELDADEX.RMS.Common
     /// </summary>
     public static class rhTender
     {
-        private const string ae = "TENDER";
+        private const string TABLE_REF_KEY = "TENDER";
 
-        public static string TableName { get { return ResRmsData.Table(ae); } }
-        public static string TableReference { get { return ResRmsData.Table(ae, (int)Table.Reference); } }
-        static string FieldText(string field) { return ResRmsData.Field(ae, field); }
+        public static string TableName { get { return ResRmsData.Table(TABLE_REF_KEY); } }
+        public static string TableReference { get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); } }
+        static string FieldText(string field) { return ResRmsData.Field(TABLE_REF_KEY, field); }
     }
 }
