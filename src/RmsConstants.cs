@@ -22,7 +22,7 @@ namespace MELDADEX.RMS.Common
         /// Same lookup as TableName but with the reference index 1 ("CUSTOMER$1"). The two can
         /// return different text for the same table.
         /// </summary>
-        public static string TableReference => ResRmsData.Table(Table, 1);
+        public static string TableReference => ResRmsData.Table(Table, (int)APP.Common.Table.Reference);
 
 
         // Columns

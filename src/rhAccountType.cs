@@ -1,4 +1,5 @@
 using System;
+using MELDADEX.APP.Common;
 
 namespace MELDADEX.RMS.Common
 {
@@ -34,12 +35,12 @@ namespace MELDADEX.RMS.Common
 		/// </summary>
 		public static string TableReference
 		{
-			get { return ResRmsData.Table(TABLE_REF_KEY, 1); }
+			get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); }
 		}
 
 		public static string TableNick
 		{
-			get { return ResRmsData.Table(TABLE_REF_KEY, 2); }
+			get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Nick); }
 		}
 
 		/// <summary>

@@ -49,7 +49,7 @@ namespace MELDADEX.RMS.Common
 
 		public static string TableReference
 		{
-			get { return ResRmsData.Table(TABLE_REF_KEY, 1); }
+			get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); }
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace MELDADEX.RMS.Common
 		/// </summary>
 		public static string TableNick
 		{
-			get { return ResRmsData.Table(TABLE_REF_KEY, 2); }
+			get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Nick); }
 		}
 
 		private static string GetField(string field)

@@ -1,3 +1,5 @@
+using MELDADEX.APP.Common;
+
 namespace MELDADEX.RMS.Common
 {
 	/// <summary>
@@ -29,12 +31,12 @@ namespace MELDADEX.RMS.Common
 
 		public static string TableReference
 		{
-			get { return ResRmsData.Table(TABLE_REF_KEY, 1); }
+			get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Reference); }
 		}
 
 		public static string TableNick
 		{
-			get { return ResRmsData.Table(TABLE_REF_KEY, 2); }
+			get { return ResRmsData.Table(TABLE_REF_KEY, (int)Table.Nick); }
 		}
 
 		private static string GetField(string field)
