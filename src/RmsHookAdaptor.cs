@@ -14,7 +14,7 @@ namespace MELDADEX.RMS.Common
 		/// The fully qualified path to RMS Hooks registry sub key.
 		/// </summary>
 		private static string
-			SYSTEM_ROOT_PATH = "SOFTWARE\\\\Microsoft\\\\Retail Management System\\\\Store Operations\\\\Hooks";
+			SYSTEM_ROOT_PATH = "SOFTWARE\\Microsoft\\Retail Management System\\Store Operations\\Hooks";
 
 		private List<RmsHook> _List;
 		private int _Count;
