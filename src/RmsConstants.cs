@@ -87,9 +87,9 @@ namespace MELDADEX.RMS.Common
         // Metadata
         //------------------
 
-        public static string TableName => MELDADEX.APP.Resources.ResAppText.Table(Table);
+        public static string TableName => ResAppText.Table(Table);
 
-        public static string TableReference => MELDADEX.APP.Resources.ResAppText.Table(Table, true);
+        public static string TableReference => ResAppText.Table(Table, true);
 
 
         // Columns
@@ -119,14 +119,14 @@ namespace MELDADEX.RMS.Common
 
         // Methods
         //------------------
-        private static string CF(string name) => MELDADEX.APP.Resources.ResAppText.Field(Table, name);
+        private static string CF(string name) => ResAppText.Field(Table, name);
 
         /// <summary>
         /// Looks up option text for a value of a field in this table. Pass one of the column
         /// constants above as field.
         /// </summary>
         public static string OptionName(string field, bool alt) =>
-            MELDADEX.APP.Resources.ResAppText.FieldOption(Table, field, alt);
+            ResAppText.FieldOption(Table, field, alt);
 
         //Label
 
@@ -180,8 +180,8 @@ namespace MELDADEX.RMS.Common
         #region Table
 
         private const string Table = "TOKENLIST";
-        public static string TableName => MELDADEX.APP.Resources.ResAppText.Table(Table);
-        public static string TableReference => MELDADEX.APP.Resources.ResAppText.Table(Table, true);
+        public static string TableName => ResAppText.Table(Table);
+        public static string TableReference => ResAppText.Table(Table, true);
         #endregion
 
         #region Fields
@@ -198,10 +198,10 @@ namespace MELDADEX.RMS.Common
         #endregion
 
         #region Standard Methods
-        private static string CF(string name) => MELDADEX.APP.Resources.ResAppText.Field(Table, name);
+        private static string CF(string name) => ResAppText.Field(Table, name);
 
         public static string OptionName(string field, bool alt) =>
-            MELDADEX.APP.Resources.ResAppText.FieldOption(Table, field, alt);
+            ResAppText.FieldOption(Table, field, alt);
         #endregion
 
         #region Label
